@@ -1,0 +1,44 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Windows.Forms;
+
+namespace kaikou_tenkai
+{
+    internal static class Split2
+    {
+        //'//////////////////////////////////////////
+        //'文字列分解関数
+        //'  Option Strictで黄色のメッセージ表示が出るため　CompilerServices.Utils.CopyArrayを追加
+        //'//////////////////////////////////////////
+        public static string[] Split(string strSrc, string strDelimiter)
+        {
+            string[] arrayRet;
+            string[] dblRet = default;
+            int intBufPosition;
+            int intBufCount = 0;
+            int intCount = 1;
+            do
+            {
+                intBufPosition = (Strings.InStr(intCount, strSrc, strDelimiter, Microsoft.VisualBasic.CompareMethod.Binary));
+                dblRet = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)dblRet, new string[intBufCount + 1]);
+                if ((intBufPosition == 0))
+                {
+                    dblRet[intBufCount] = Strings.Mid(strSrc, intCount);
+                }
+                else
+                {
+                    dblRet[intBufCount] = Strings.Mid(strSrc, intCount, intBufPosition - intCount);
+                    intBufCount = intBufCount + 1;
+                    intCount = intBufPosition + 1;
+                    while ((Strings.StrComp(Strings.Mid(strSrc, intCount, 1), strDelimiter, Microsoft.VisualBasic.CompareMethod.Binary) == 0))
+                    {
+                        intCount = intCount + 1;
+                    }
+                }
+            }
+            while (!(intBufPosition == 0));
+            arrayRet = dblRet;
+            return arrayRet;
+        }
+    }
+}
