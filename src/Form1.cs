@@ -78,7 +78,7 @@ namespace kaikou_tenkai
 				if (!blnKoshi_Success && System.Text.RegularExpressions.Regex.IsMatch(jwc_Array.JwcTempData.SudtMoji[i].strString, "SL|FL|sl|fl|GL|gl"))
 				{
 					strPos = Strings.InStrRev(Strings.StrConv(jwc_Array.JwcTempData.SudtMoji[i].strString, VbStrConv.Uppercase, 0), "L", -1, CompareMethod.Binary);
-					subString = VBStrings.Mid(jwc_Array.JwcTempData.SudtMoji[i].strString, strPos + 1);
+					subString = Strings.Mid(jwc_Array.JwcTempData.SudtMoji[i].strString, strPos + 1);
 					subString = Strings.Replace(subString, "±", "", 1, -1, CompareMethod.Binary);
 					dbl_Koshi_H = double.Parse(subString);
 					blnKoshi_Success = true;
@@ -202,11 +202,11 @@ namespace kaikou_tenkai
 			Get_Point();
 
 			jwc_tenp_read jwc_Reference_Point_Array = jwc_Array;
-			dblDif_Wide = GetPerpendicular.a(dblLineX1, dblLineY1, dblLineX2, dblLineY2,
+			dblDif_Wide = GetPerpendicular.GetDistance(dblLineX1, dblLineY1, dblLineX2, dblLineY2,
 			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[1, 1]),
 			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[2, 1])) * -1;
 
-			dblDif_Hgt = GetPerpendicular.a(dblLineX1, dblLineY1, dblLineX2, dblLineY2,
+			dblDif_Hgt = GetPerpendicular.GetDistance(dblLineX1, dblLineY1, dblLineX2, dblLineY2,
 			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[1, 2]),
 			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[2, 2])) * -1;
 
@@ -863,7 +863,11 @@ namespace kaikou_tenkai
 		/// </remarks>
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			Application.Exit();
+			// Mono の Application.Exit は FormClosing を再び呼ぶため、その中では呼ばない
+			if (e.CloseReason != CloseReason.ApplicationExitCall)
+			{
+				Application.Exit();
+			}
 
 		}
 		/// <summary>
