@@ -200,6 +200,10 @@ namespace kaikou_tenkai
 			double dblEnkoOffsetY;
 			double dblMadoFukasa = Conversion.Val(ComboBox11.Text);        // 窓の角度取得
 			Get_Point();
+			if (IsDisposed)
+			{
+				return;         // 基準点が読めず閉じた
+			}
 
 			jwc_tenp_read jwc_Reference_Point_Array = jwc_Array;
 			dblDif_Wide = GetPerpendicular.GetDistance(dblLineX1, dblLineY1, dblLineX2, dblLineY2,

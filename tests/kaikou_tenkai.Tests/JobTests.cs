@@ -105,7 +105,8 @@ namespace kaikou_tenkai.Tests
             Assert.Null(Read("temp.txt"));
 
             messages = Run(f => { Fill(f); f.Button1.PerformClick(); });
-            Assert.Equal("正常に【 Reference_Point.dat 】が読込出来ません。\r\n\r\n先に基準点を指示してください。", messages[0]);
+            Assert.Equal(new[] { "正常に【 Reference_Point.dat 】が読込出来ません。\r\n\r\n先に基準点を指示してください。" }, messages);
+            Assert.Null(Read("temp.txt"));
         }
 
         [Fact]
