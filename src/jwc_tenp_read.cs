@@ -143,8 +143,6 @@ namespace kaikou_tenkai
                         {
                             //' 全円
                             udtCircle.bytZenenFlag = 1;
-                            udtCircle.dblE_kaku = 360d;
-                            udtCircle.dblHenpei = 1d;
                         }
                         else
                         {
