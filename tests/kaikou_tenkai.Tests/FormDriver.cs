@@ -15,7 +15,7 @@ namespace kaikou_tenkai.Tests
     public abstract class FormDriver : IDisposable
     {
         private readonly string strOldDirectory = Environment.CurrentDirectory;
-        protected readonly string strFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string strFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         protected static readonly Encoding Sjis = Encoding.GetEncoding("Shift_JIS");
 
         static FormDriver()
