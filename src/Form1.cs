@@ -80,10 +80,12 @@ namespace kaikou_tenkai
 					strPos = Strings.InStrRev(Strings.StrConv(jwc_Array.JwcTempData.SudtMoji[i].strString, VbStrConv.Uppercase, 0), "L", -1, CompareMethod.Binary);
 					subString = Strings.Mid(jwc_Array.JwcTempData.SudtMoji[i].strString, strPos + 1);
 					subString = Strings.Replace(subString, "±", "", 1, -1, CompareMethod.Binary);
-					dbl_Koshi_H = double.Parse(subString);
-					blnKoshi_Success = true;
-					TextBox5.Text = Conversions.ToString(dbl_Koshi_H);
-					TextBox8.Text = jwc_Array.JwcTempData.SudtMoji[i].strString;
+					if (double.TryParse(subString, out dbl_Koshi_H))
+					{
+						blnKoshi_Success = true;
+						TextBox5.Text = Conversions.ToString(dbl_Koshi_H);
+						TextBox8.Text = jwc_Array.JwcTempData.SudtMoji[i].strString;
+					}
 				}
 
 				if ((!blnMadoH_Success & !blnKoshi_Success) | (blnMadoH_Success & blnKoshi_Success))
@@ -422,7 +424,7 @@ namespace kaikou_tenkai
 			// 描画色Ａの値取得状況確認
 			if (ComboBox10.SelectedIndex == -1)
 			{
-				intErrorNo = 1;
+				intErrorNo = 0;
 				ComboBox10.Focus();
 				// 選択がされていないエラー記号を格納
 				return false;
@@ -431,7 +433,7 @@ namespace kaikou_tenkai
 			// 描画線種Ａの値取得状況確認
 			if (ComboBox4.SelectedIndex == -1)
 			{
-				intErrorNo = 1;
+				intErrorNo = 0;
 				ComboBox4.Focus();
 				// 選択がされていないエラー記号を格納
 				return false;
@@ -443,7 +445,7 @@ namespace kaikou_tenkai
 				// 描画線色Ｂの値取得状況確認
 				if (ComboBox1.SelectedIndex == -1)
 				{
-					intErrorNo = 1;
+					intErrorNo = 0;
 					ComboBox1.Focus();
 					// 選択がされていないエラー記号を格納
 					return false;
@@ -452,7 +454,7 @@ namespace kaikou_tenkai
 				// 描画線種Ｂの値取得状況確認
 				if (ComboBox2.SelectedIndex == -1)
 				{
-					intErrorNo = 1;
+					intErrorNo = 0;
 					ComboBox2.Focus();
 					// 選択がされていないエラー記号を格納
 					return false;

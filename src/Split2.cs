@@ -29,10 +29,10 @@ namespace kaikou_tenkai
                 {
                     dblRet[intBufCount] = Strings.Mid(strSrc, intCount, intBufPosition - intCount);
                     intBufCount = intBufCount + 1;
-                    intCount = intBufPosition + 1;
-                    while ((Strings.StrComp(Strings.Mid(strSrc, intCount, 1), strDelimiter, Microsoft.VisualBasic.CompareMethod.Binary) == 0))
+                    intCount = intBufPosition + strDelimiter.Length;
+                    while ((Strings.StrComp(Strings.Mid(strSrc, intCount, strDelimiter.Length), strDelimiter, Microsoft.VisualBasic.CompareMethod.Binary) == 0))
                     {
-                        intCount = intCount + 1;
+                        intCount = intCount + strDelimiter.Length;
                     }
                 }
             }

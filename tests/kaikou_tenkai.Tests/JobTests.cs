@@ -47,6 +47,12 @@ namespace kaikou_tenkai.Tests
             messages = Run(f => opened = true, "850", "0");
             Assert.Equal("不正な値が入力されましたので終了します。", messages.Last());
             Assert.False(opened);
+
+            // 数値の無い床高の記号（FL）だけなら腰高を尋ねる
+            Place("jwc_temp.txt", lines => lines.Select(l => l.Replace("\"FL+900", "\"FL")));
+            messages = Run(f => shown = new[] { f.TextBox5.Text, f.TextBox4.Text }, "850");
+            Assert.Equal(new[] { "腰高を取得できませんでした。\r\n\r\n腰高を入力してください。" }, messages);
+            Assert.Equal(new[] { "850", "1800" }, shown);
         }
 
         [Fact]
@@ -100,7 +106,7 @@ namespace kaikou_tenkai.Tests
                 f.Button1.PerformClick();
                 open = f.Visible;
             });
-            Assert.Equal(new[] { "不正な値です。" }, messages);
+            Assert.Equal(new[] { "選択されていません。" }, messages);
             Assert.True(open);
             Assert.Null(Read("temp.txt"));
 
