@@ -12,22 +12,21 @@ namespace kaikou_tenkai
         //'//////////////////////////////////////////
         public static string[] Split(string strSrc, string strDelimiter)
         {
-            string[] arrayRet;
-            string[] dblRet = default;
+            string[] arrayRet = default;
             int intBufPosition;
             int intBufCount = 0;
             int intCount = 1;
             do
             {
                 intBufPosition = (Strings.InStr(intCount, strSrc, strDelimiter, Microsoft.VisualBasic.CompareMethod.Binary));
-                dblRet = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)dblRet, new string[intBufCount + 1]);
+                arrayRet = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(arrayRet, new string[intBufCount + 1]);
                 if ((intBufPosition == 0))
                 {
-                    dblRet[intBufCount] = Strings.Mid(strSrc, intCount);
+                    arrayRet[intBufCount] = Strings.Mid(strSrc, intCount);
                 }
                 else
                 {
-                    dblRet[intBufCount] = Strings.Mid(strSrc, intCount, intBufPosition - intCount);
+                    arrayRet[intBufCount] = Strings.Mid(strSrc, intCount, intBufPosition - intCount);
                     intBufCount = intBufCount + 1;
                     intCount = intBufPosition + strDelimiter.Length;
                     while ((Strings.StrComp(Strings.Mid(strSrc, intCount, strDelimiter.Length), strDelimiter, Microsoft.VisualBasic.CompareMethod.Binary) == 0))
@@ -37,7 +36,6 @@ namespace kaikou_tenkai
                 }
             }
             while (!(intBufPosition == 0));
-            arrayRet = dblRet;
             return arrayRet;
         }
     }

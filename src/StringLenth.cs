@@ -16,14 +16,11 @@ namespace kaikou_tenkai
         //'----------------------------------------------------------------------------
         public static double Moji_Wide(string strString, string str_hcw, string str_hcd)
         {
-            double ret;
             int int_Buf;
             Encoding encSjisEnc = Encoding.GetEncoding("Shift_JIS");
             //' バイト数を返す
             int_Buf = encSjisEnc.GetByteCount(strString);
-            double sngRet = ((int_Buf * Conversion.Val(str_hcw)) + ((int_Buf - 1) * Conversion.Val(str_hcd))) / 2;
-            ret = sngRet;
-            return ret;
+            return ((int_Buf * Conversion.Val(str_hcw)) + ((int_Buf - 1) * Conversion.Val(str_hcd))) / 2;
         }
     }
 }
