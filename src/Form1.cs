@@ -207,14 +207,13 @@ namespace kaikou_tenkai
 				return;         // 基準点が読めず閉じた
 			}
 
-			jwc_tenp_read jwc_Reference_Point_Array = jwc_Array;
 			dblDif_Wide = GetPerpendicular.GetDistance(dblLineX1, dblLineY1, dblLineX2, dblLineY2,
-			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[1, 1]),
-			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[2, 1])) * -1;
+			Conversions.ToDouble(jwc_Array.JwcTempData.SudtHeader.strHp[1, 1]),
+			Conversions.ToDouble(jwc_Array.JwcTempData.SudtHeader.strHp[2, 1])) * -1;
 
 			dblDif_Hgt = GetPerpendicular.GetDistance(dblLineX1, dblLineY1, dblLineX2, dblLineY2,
-			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[1, 2]),
-			Conversions.ToDouble(jwc_Reference_Point_Array.JwcTempData.SudtHeader.strHp[2, 2])) * -1;
+			Conversions.ToDouble(jwc_Array.JwcTempData.SudtHeader.strHp[1, 2]),
+			Conversions.ToDouble(jwc_Array.JwcTempData.SudtHeader.strHp[2, 2])) * -1;
 
 			// 大きい方の角度と高さを左・小さい方を右に振り分け
 
@@ -473,15 +472,12 @@ namespace kaikou_tenkai
 			}
 
 			// 枠見込､ﾎﾞﾁの値取得状況確認
-			string V = TextBox1.Text;
-			double d;
-			if (V == "0")
+			if (TextBox1.Text == "0")
 			{
 			}
 			else
 			{
-				d = Conversion.Val(TextBox1.Text);
-				if (d <= 0d)
+				if (Conversion.Val(TextBox1.Text) <= 0d)
 				{
 					intErrorNo = 1;
 					TextBox1.Focus();
@@ -490,15 +486,12 @@ namespace kaikou_tenkai
 				}
 			}
 
-			string dbl_Test_Word = TextBox2.Text;
-			double dbl_Test_Value;
-			if (dbl_Test_Word == "0")
+			if (TextBox2.Text == "0")
 			{
 			}
 			else
 			{
-				dbl_Test_Value = Conversion.Val(TextBox2.Text);
-				if (dbl_Test_Value <= 0d)
+				if (Conversion.Val(TextBox2.Text) <= 0d)
 				{
 					intErrorNo = 1;
 					TextBox2.Focus();
@@ -508,15 +501,12 @@ namespace kaikou_tenkai
 			}
 
 			// 水切欠込み寸法取得状況確認
-			string V1 = TextBox3.Text;
-			double d1;
-			if (V1 == "0")
+			if (TextBox3.Text == "0")
 			{
 			}
 			else
 			{
-				d1 = Conversion.Val(TextBox3.Text);
-				if (d1 <= 0d)
+				if (Conversion.Val(TextBox3.Text) <= 0d)
 				{
 					intErrorNo = 1;
 					TextBox3.Focus();
@@ -546,9 +536,7 @@ namespace kaikou_tenkai
 		// ======================================================================
 		private string Write_Line_Data(double dblX1, double dblY1, double dblX2, double dblY2)
 		{
-			string t;
-			t = Conversions.ToString(dblX1) + " " + Conversions.ToString(dblY1) + " " + Conversions.ToString(dblX2) + " " + Conversions.ToString(dblY2) + "\r\n";
-			return t;
+			return Conversions.ToString(dblX1) + " " + Conversions.ToString(dblY1) + " " + Conversions.ToString(dblX2) + " " + Conversions.ToString(dblY2) + "\r\n";
 		}
 		// ------------------------------------------------------------------------------
 		//       [線分交点]　GetCrossPoint
@@ -628,13 +616,9 @@ namespace kaikou_tenkai
 		public bool JudgePointInRect(double dblPointX, double dblPointY, double dblRectX1, double dblRectY1, double dblRectX2, double dblRectY2)
 		{
 			bool judgePointInRectRet = false;
-			double X0;
-			double Y0;
-			X0 = dblPointX;
-			if ((X0 >= dblRectX1 & X0 <= dblRectX2) || (X0 >= dblRectX2 & X0 <= dblRectX1) || (dblRectX1 == dblRectX2) & (Math.Abs(dblRectX1 - dblPointX) < ZERO))
+			if ((dblPointX >= dblRectX1 & dblPointX <= dblRectX2) || (dblPointX >= dblRectX2 & dblPointX <= dblRectX1) || (dblRectX1 == dblRectX2) & (Math.Abs(dblRectX1 - dblPointX) < ZERO))
 			{
-				Y0 = dblPointY;
-				if ((Y0 >= dblRectY1 & Y0 <= dblRectY2) || (Y0 >= dblRectY2 & Y0 <= dblRectY1) || (dblRectY1 == dblRectY2) & (Math.Abs(dblRectY1 - dblPointY) < ZERO))
+				if ((dblPointY >= dblRectY1 & dblPointY <= dblRectY2) || (dblPointY >= dblRectY2 & dblPointY <= dblRectY1) || (dblRectY1 == dblRectY2) & (Math.Abs(dblRectY1 - dblPointY) < ZERO))
 				{
 					judgePointInRectRet = true;
 				}
@@ -695,34 +679,32 @@ namespace kaikou_tenkai
 			// JwcTempData.SudtSenには0番目が必ずあるため→1番目から数えます
 
 			// 枠輪郭データの計算・代入
-			jwc_tenp_read parameterData = Data;
-			var withEvent2 = parameterData;
-			int loopTo = withEvent2.JwcTempData.SudtSen.GetUpperBound(0);
+			int loopTo = Data.JwcTempData.SudtSen.GetUpperBound(0);
 			for (ii = 1; ii <= loopTo; ii++)
 			{
 				// for各枠輪郭データを順にセットする
 				// 元データを取り込む
 
-				i = withEvent2.JwcTempData.SudtSen[ii].dblX1 + dbl_X + dblOffSetX;  // X1の移動
-				j = withEvent2.JwcTempData.SudtSen[ii].dblY1 + dbl_Y + dblOffSetY;
-				k = withEvent2.JwcTempData.SudtSen[ii].dblX2 + dbl_X + dblOffSetX;  // X2の移動
-				l = withEvent2.JwcTempData.SudtSen[ii].dblY2 + dbl_Y + dblOffSetY;
+				i = Data.JwcTempData.SudtSen[ii].dblX1 + dbl_X + dblOffSetX;  // X1の移動
+				j = Data.JwcTempData.SudtSen[ii].dblY1 + dbl_Y + dblOffSetY;
+				k = Data.JwcTempData.SudtSen[ii].dblX2 + dbl_X + dblOffSetX;  // X2の移動
+				l = Data.JwcTempData.SudtSen[ii].dblY2 + dbl_Y + dblOffSetY;
 
 				// 回転する
 				Rotation.MojiRotation(dbl_X, dbl_Y, ref i, ref j, dbl_Kakudo);
 				Rotation.MojiRotation(dbl_X, dbl_Y, ref k, ref l, dbl_Kakudo);
 
 				// 色の変更
-				if (Operators.CompareString(olds, Conversions.ToString((int) withEvent2.JwcTempData.SudtSen[ii].shtPenColor), false) != 0)
+				if (Operators.CompareString(olds, Conversions.ToString(Data.JwcTempData.SudtSen[ii].shtPenColor), false) != 0)
 				{
-					olds = Conversions.ToString((int) withEvent2.JwcTempData.SudtSen[ii].shtPenColor);
+					olds = Conversions.ToString(Data.JwcTempData.SudtSen[ii].shtPenColor);
 					strWriteBuff.Append("lc" + olds + "\r\n");
 				}
 
 				// 線種の変更
-				if (Operators.CompareString(oldt, Conversions.ToString((int) withEvent2.JwcTempData.SudtSen[ii].shtType), false) != 0)
+				if (Operators.CompareString(oldt, Conversions.ToString(Data.JwcTempData.SudtSen[ii].shtType), false) != 0)
 				{
-					oldt = Conversions.ToString((int) withEvent2.JwcTempData.SudtSen[ii].shtType);
+					oldt = Conversions.ToString(Data.JwcTempData.SudtSen[ii].shtType);
 					strWriteBuff.Append("lt" + oldt + "\r\n");
 				}
 
@@ -732,44 +714,44 @@ namespace kaikou_tenkai
 
 
 			// 記号データの処理（必ずあるかは不明 なければスキップ　ある場合は)
-			if (parameterData.JwcTempData.SudtEnko.GetUpperBound(0) != 0)
+			if (Data.JwcTempData.SudtEnko.GetUpperBound(0) != 0)
 			{
-				int loopTo1 = parameterData.JwcTempData.SudtEnko.GetUpperBound(0);
+				int loopTo1 = Data.JwcTempData.SudtEnko.GetUpperBound(0);
 				for (ii = 1; ii <= loopTo1; ii++)
 				{
 					// 外円のXとYの数値を取得する
-					i = parameterData.JwcTempData.SudtEnko[ii].dblX1 + dbl_X + dblOffSetX;
-					j = parameterData.JwcTempData.SudtEnko[ii].dblY1 + dbl_Y + dblOffSetY;
-					k = parameterData.JwcTempData.SudtEnko[ii].dblKatamuki + dbl_Kakudo;
+					i = Data.JwcTempData.SudtEnko[ii].dblX1 + dbl_X + dblOffSetX;
+					j = Data.JwcTempData.SudtEnko[ii].dblY1 + dbl_Y + dblOffSetY;
+					k = Data.JwcTempData.SudtEnko[ii].dblKatamuki + dbl_Kakudo;
 
 					// 外円のXとYの座標を回転させる
 					Rotation.MojiRotation(dbl_X, dbl_Y, ref i, ref j, dbl_Kakudo);
 
 					// 色の変更
-					if (Operators.CompareString(olds, Conversions.ToString((int) withEvent2.JwcTempData.SudtEnko[ii].shtPenColor), false) != 0)
+					if (Operators.CompareString(olds, Conversions.ToString(Data.JwcTempData.SudtEnko[ii].shtPenColor), false) != 0)
 					{
-						olds = Conversions.ToString((int) withEvent2.JwcTempData.SudtEnko[ii].shtPenColor);
+						olds = Conversions.ToString(Data.JwcTempData.SudtEnko[ii].shtPenColor);
 						strWriteBuff.Append("lc" + olds + "\r\n");
 					}
 
 					// 線種の変更
-					if (Operators.CompareString(oldt, Conversions.ToString((int) withEvent2.JwcTempData.SudtEnko[ii].shtType), false) != 0)
+					if (Operators.CompareString(oldt, Conversions.ToString(Data.JwcTempData.SudtEnko[ii].shtType), false) != 0)
 					{
-						oldt = Conversions.ToString((int) withEvent2.JwcTempData.SudtEnko[ii].shtType);
+						oldt = Conversions.ToString(Data.JwcTempData.SudtEnko[ii].shtType);
 						strWriteBuff.Append("lt" + oldt + "\r\n");
 					}
 
 					// 記号を描く
-					strWriteBuff.Append("ci " + Conversions.ToString(i) + " " + Conversions.ToString(j) + " " + Conversions.ToString(parameterData.JwcTempData.SudtEnko[ii].dblHankei) + "");
+					strWriteBuff.Append("ci " + Conversions.ToString(i) + " " + Conversions.ToString(j) + " " + Conversions.ToString(Data.JwcTempData.SudtEnko[ii].dblHankei) + "");
 
 					// フラグ判定
-					if (parameterData.JwcTempData.SudtEnko[ii].bytZenenFlag == 1)
+					if (Data.JwcTempData.SudtEnko[ii].bytZenenFlag == 1)
 					{
 						strWriteBuff.Append("\r\n");
 					}
 					else
 					{
-						strWriteBuff.Append(" " + Conversions.ToString(parameterData.JwcTempData.SudtEnko[ii].dblS_kaku) + " " + Conversions.ToString(parameterData.JwcTempData.SudtEnko[ii].dblE_kaku) + " " + Conversions.ToString(parameterData.JwcTempData.SudtEnko[ii].dblHenpei) + " " + Conversions.ToString(k) + "\r\n");
+						strWriteBuff.Append(" " + Conversions.ToString(Data.JwcTempData.SudtEnko[ii].dblS_kaku) + " " + Conversions.ToString(Data.JwcTempData.SudtEnko[ii].dblE_kaku) + " " + Conversions.ToString(Data.JwcTempData.SudtEnko[ii].dblHenpei) + " " + Conversions.ToString(k) + "\r\n");
 					}
 				}
 			}
@@ -778,15 +760,15 @@ namespace kaikou_tenkai
 			// 文字データの処理
 			// 文字データがない場合は処理を抜ける
 			// 文字データがある場合は処理を実施
-			if (parameterData.JwcTempData.SudtMoji.GetUpperBound(0) != 0)
+			if (Data.JwcTempData.SudtMoji.GetUpperBound(0) != 0)
 			{
-				int loopTo2 = parameterData.JwcTempData.SudtMoji.GetUpperBound(0);
+				int loopTo2 = Data.JwcTempData.SudtMoji.GetUpperBound(0);
 				for (ii = 1; ii <= loopTo2; ii++)
 				{
 					// 元データを取り込む
 
-					i = parameterData.JwcTempData.SudtMoji[ii].dblX1 + dbl_X + dblOffSetX;  // X1の移動
-					j = parameterData.JwcTempData.SudtMoji[ii].dblY1 + dbl_Y + dblOffSetY;
+					i = Data.JwcTempData.SudtMoji[ii].dblX1 + dbl_X + dblOffSetX;  // X1の移動
+					j = Data.JwcTempData.SudtMoji[ii].dblY1 + dbl_Y + dblOffSetY;
 
 					// 回転する
 					Rotation.MojiRotation(dbl_X, dbl_Y, ref i, ref j, dbl_Kakudo);
@@ -794,16 +776,16 @@ namespace kaikou_tenkai
 
 					// 開始位置の読み込み
 
-					if (Operators.CompareString(TempString, parameterData.JwcTempData.SudtMoji[ii].strType, false) != 0 || Operators.CompareString(TempString, "0", false) == 0)
+					if (Operators.CompareString(TempString, Data.JwcTempData.SudtMoji[ii].strType, false) != 0 || Operators.CompareString(TempString, "0", false) == 0)
 					{
 
-						oldt = parameterData.JwcTempData.SudtMoji[ii].strType;
+						oldt = Data.JwcTempData.SudtMoji[ii].strType;
 
 						switch (oldt ?? "")
 						{
 							case "0":
 								{
-									strWriteBuff.Append("cn0 " + Conversions.ToString(parameterData.JwcTempData.SudtMoji[ii].dblWide) + " " + Conversions.ToString(parameterData.JwcTempData.SudtMoji[ii].dblHight) + " " + Conversions.ToString(parameterData.JwcTempData.SudtMoji[ii].dblKankaku) + " " + Conversions.ToString((int) parameterData.JwcTempData.SudtMoji[ii].shtColor) + "\r\n");
+									strWriteBuff.Append("cn0 " + Conversions.ToString(Data.JwcTempData.SudtMoji[ii].dblWide) + " " + Conversions.ToString(Data.JwcTempData.SudtMoji[ii].dblHight) + " " + Conversions.ToString(Data.JwcTempData.SudtMoji[ii].dblKankaku) + " " + Conversions.ToString(Data.JwcTempData.SudtMoji[ii].shtColor) + "\r\n");
 									break;
 								}
 
@@ -816,10 +798,10 @@ namespace kaikou_tenkai
 
 					}
 					// 文字の長さを取り込む
-					dblMojiWide = StringLenth.Moji_Wide(parameterData.JwcTempData.SudtMoji[ii].strString, Conversions.ToString(parameterData.JwcTempData.SudtMoji[ii].dblWide), Conversions.ToString(parameterData.JwcTempData.SudtMoji[ii].dblKankaku));
+					dblMojiWide = StringLenth.Moji_Wide(Data.JwcTempData.SudtMoji[ii].strString, Conversions.ToString(Data.JwcTempData.SudtMoji[ii].dblWide), Conversions.ToString(Data.JwcTempData.SudtMoji[ii].dblKankaku));
 
 					// 文字データの作成
-					strWriteBuff.Append(parameterData.JwcTempData.SudtMoji[ii].strMojiZokusei + " " + Conversions.ToString(i) + " " + Conversions.ToString(j) + " " + Conversions.ToString(dblMojiWide * Math.Cos(dbl_Kakudo * Math.PI / 180)) + " " + Conversions.ToString(dblMojiWide * Math.Sin(dbl_Kakudo * Math.PI / 180)) + " \"" + parameterData.JwcTempData.SudtMoji[ii].strString + "\r\n");
+					strWriteBuff.Append(Data.JwcTempData.SudtMoji[ii].strMojiZokusei + " " + Conversions.ToString(i) + " " + Conversions.ToString(j) + " " + Conversions.ToString(dblMojiWide * Math.Cos(dbl_Kakudo * Math.PI / 180)) + " " + Conversions.ToString(dblMojiWide * Math.Sin(dbl_Kakudo * Math.PI / 180)) + " \"" + Data.JwcTempData.SudtMoji[ii].strString + "\r\n");
 				}
 			}
 
@@ -835,8 +817,7 @@ namespace kaikou_tenkai
 		/// </remarks>
 		private string DateInput(string strString)
 		{
-			string dateInputRet = Interaction.InputBox(strString, Text, "");
-			return dateInputRet;
+			return Interaction.InputBox(strString, Text, "");
 
 		}
 		/// <summary>
