@@ -106,12 +106,12 @@ namespace kaikou_tenkai
 
 			if (!blnKoshi_Success)
 			{
-				dbl_Koshi_H = Conversion.Val(DateInput("腰高を取得できませんでした。" + "\r\n" + "\r\n" + "腰高を入力してください。"));
+				dbl_Koshi_H = Conversion.Val(DataInput("腰高を取得できませんでした。" + "\r\n" + "\r\n" + "腰高を入力してください。"));
 				TextBox5.Text = Conversions.ToString(dbl_Koshi_H);
 			}
 			if (!blnMadoH_Success)
 			{
-				dbl_Mdo_H = Conversion.Val(DateInput("窓高を取得できませんでした。" + "\r\n" + "\r\n" + "窓高を入力してください。"));
+				dbl_Mdo_H = Conversion.Val(DataInput("窓高を取得できませんでした。" + "\r\n" + "\r\n" + "窓高を入力してください。"));
 				if (dbl_Mdo_H <= 0d)
 				{
 					Interaction.MsgBox("不正な値が入力されましたので終了します。", MsgBoxStyle.Critical, Text);
@@ -181,7 +181,7 @@ namespace kaikou_tenkai
 				return;
 			}
 
-			double dbl_K_Miko_First_X, dbl_K_Miko_Frist_Y, dbl_K_Miko_Second_X, dbl_K_Miko_Second_Y;
+			double dbl_K_Miko_First_X, dbl_K_Miko_First_Y, dbl_K_Miko_Second_X, dbl_K_Miko_Second_Y;
 			double dblDif_Wide;
 			double dblDif_Hgt;
 			double dblXAbs_L_Kaku;              // 左端の角度
@@ -200,7 +200,7 @@ namespace kaikou_tenkai
 			double dblMadoKaku = default(double);
 			double dblEnkoOffsetX;
 			double dblEnkoOffsetY;
-			double dblMadoFukasa = Conversion.Val(ComboBox11.Text);        // 窓の角度取得
+			double dblMadoKakudo = Conversion.Val(ComboBox11.Text);        // 窓の角度取得
 			Get_Point();
 			if (IsDisposed)
 			{
@@ -248,7 +248,7 @@ namespace kaikou_tenkai
 
 			// 角度Ｌ水切り欠込点
 			dbl_K_Miko_First_X = dblXAbs_L_Kaku - Conversion.Val(TextBox3.Text);
-			dbl_K_Miko_Frist_Y = dblYAbs_L_Kaku;
+			dbl_K_Miko_First_Y = dblYAbs_L_Kaku;
 
 			// 角度Ｒ水切り欠込点
 			dbl_K_Miko_Second_X = dblXAbs_R_Kaku + Conversion.Val(TextBox3.Text);
@@ -293,7 +293,7 @@ namespace kaikou_tenkai
 			{
 				dblYAbs_L_Kaku = dblYAbs_L_Kaku - Conversion.Val(TextBox1.Text);
 				dblYAbs_R_Kaku = dblYAbs_R_Kaku - Conversion.Val(TextBox1.Text);
-				dbl_K_Miko_Frist_Y = dblYAbs_L_Kaku;
+				dbl_K_Miko_First_Y = dblYAbs_L_Kaku;
 				dbl_K_Miko_Second_Y = dblYAbs_R_Kaku;
 			}
 			// 面木の作図点
@@ -310,28 +310,28 @@ namespace kaikou_tenkai
 			}
 
 			// 回転用
-			if (dblMadoFukasa != 0)
+			if (dblMadoKakudo != 0)
 			{
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblXAbs_L_Kaku, ref dblYAbs_L_Kaku, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMizukiri_L_X, ref dblMizukiri_L_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblWaku_L_X, ref dblWaku_L_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dbl_K_Miko_First_X, ref dbl_K_Miko_Frist_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMado_L_X, ref dblMado_L_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblInset_L_X, ref dblInset_L_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblXAbs_R_Kaku, ref dblYAbs_R_Kaku, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMizukiri_R_X, ref dblMizukiri_R_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblWaku_R_X, ref dblWaku_R_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dbl_K_Miko_Second_X, ref dbl_K_Miko_Second_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMado_R_X, ref dblMado_R_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblInset_R_X, ref dblInset_R_Y, dblMadoFukasa);
-				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref Juji_Kiten.dblX, ref Juji_Kiten.dblY, dblMadoFukasa);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblXAbs_L_Kaku, ref dblYAbs_L_Kaku, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMizukiri_L_X, ref dblMizukiri_L_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblWaku_L_X, ref dblWaku_L_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dbl_K_Miko_First_X, ref dbl_K_Miko_First_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMado_L_X, ref dblMado_L_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblInset_L_X, ref dblInset_L_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblXAbs_R_Kaku, ref dblYAbs_R_Kaku, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMizukiri_R_X, ref dblMizukiri_R_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblWaku_R_X, ref dblWaku_R_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dbl_K_Miko_Second_X, ref dbl_K_Miko_Second_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMado_R_X, ref dblMado_R_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblInset_R_X, ref dblInset_R_Y, dblMadoKakudo);
+				Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref Juji_Kiten.dblX, ref Juji_Kiten.dblY, dblMadoKakudo);
 
 				if (Conversion.Val(ComboBox3.Text) != 0)
 				{
-					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_L1_X, ref dblMenki_L1_Y, dblMadoFukasa);
-					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_L2_X, ref dblMenki_L2_Y, dblMadoFukasa);
-					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_R1_X, ref dblMenki_R1_Y, dblMadoFukasa);
-					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_R2_X, ref dblMenki_R2_Y, dblMadoFukasa);
+					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_L1_X, ref dblMenki_L1_Y, dblMadoKakudo);
+					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_L2_X, ref dblMenki_L2_Y, dblMadoKakudo);
+					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_R1_X, ref dblMenki_R1_Y, dblMadoKakudo);
+					Rotation.MojiRotation(dblDrawKiten_X, dblDrawKiten_Y, ref dblMenki_R2_X, ref dblMenki_R2_Y, dblMadoKakudo);
 				}
 			}
 
@@ -343,8 +343,8 @@ namespace kaikou_tenkai
 			if (CheckBox2.Checked)
 			{
 				// 水切り用欠込み
-				strWriteBuff.Append(Write_Line_Data(dblXAbs_L_Kaku, dblYAbs_L_Kaku, dbl_K_Miko_First_X, dbl_K_Miko_Frist_Y));
-				strWriteBuff.Append(Write_Line_Data(dbl_K_Miko_First_X, dbl_K_Miko_Frist_Y, dblMizukiri_L_X, dblMizukiri_L_Y));
+				strWriteBuff.Append(Write_Line_Data(dblXAbs_L_Kaku, dblYAbs_L_Kaku, dbl_K_Miko_First_X, dbl_K_Miko_First_Y));
+				strWriteBuff.Append(Write_Line_Data(dbl_K_Miko_First_X, dbl_K_Miko_First_Y, dblMizukiri_L_X, dblMizukiri_L_Y));
 				strWriteBuff.Append(Write_Line_Data(dblXAbs_R_Kaku, dblYAbs_R_Kaku, dbl_K_Miko_Second_X, dbl_K_Miko_Second_Y));
 				strWriteBuff.Append(Write_Line_Data(dbl_K_Miko_Second_X, dbl_K_Miko_Second_Y, dblMizukiri_R_X, dblMizukiri_R_Y));
 			}
@@ -394,7 +394,7 @@ namespace kaikou_tenkai
 
 			dblEnkoOffsetX = jwc_Array.JwcTempData.SudtEnko[1].dblX1;
 			dblEnkoOffsetY = jwc_Array.JwcTempData.SudtEnko[1].dblY1;
-			Element_Data_Set_Kai(jwc_Array, Juji_Kiten.dblX, Juji_Kiten.dblY, dblMadoFukasa, -dblEnkoOffsetX, -dblEnkoOffsetY);
+			Element_Data_Set_Kai(jwc_Array, Juji_Kiten.dblX, Juji_Kiten.dblY, dblMadoKakudo, -dblEnkoOffsetX, -dblEnkoOffsetY);
 
 			// ファイルに書き込んでいく
 			intFreeFile = FileSystem.FreeFile();
@@ -462,8 +462,8 @@ namespace kaikou_tenkai
 			}
 
 			// 窓の角度寸法の値取得状況確認
-			double dblMadoFukasa = Conversion.Val(ComboBox11.Text);
-			if (dblMadoFukasa < -180 | dblMadoFukasa > 180)
+			double dblMadoKakudo = Conversion.Val(ComboBox11.Text);
+			if (dblMadoKakudo < -180 | dblMadoKakudo > 180)
 			{
 				intErrorNo = 3;
 				ComboBox11.Focus();
@@ -815,7 +815,7 @@ namespace kaikou_tenkai
 		/// <remarks>
 		///     入力ボックスを開く
 		/// </remarks>
-		private string DateInput(string strString)
+		private string DataInput(string strString)
 		{
 			return Interaction.InputBox(strString, Text, "");
 
