@@ -15,13 +15,12 @@ namespace kaikou_tenkai
         {
             double dblWk_X;
             double dblWk_Y;
-            double dblPie = 4.0 * Math.Atan(1.0);
 
             dblWk_X = dblTarget_X - dblKiten_X;
             dblWk_Y = dblTarget_Y - dblKiten_Y;
 
-            dblTarget_X = Math.Cos(dblKakudo * dblPie / 180.0) * dblWk_X - Math.Sin(dblKakudo * dblPie / 180.0) * dblWk_Y + dblKiten_X;
-            dblTarget_Y = Math.Sin(dblKakudo * dblPie / 180.0) * dblWk_X + Math.Cos(dblKakudo * dblPie / 180.0) * dblWk_Y + dblKiten_Y;
+            dblTarget_X = Math.Cos(dblKakudo * Math.PI / 180.0) * dblWk_X - Math.Sin(dblKakudo * Math.PI / 180.0) * dblWk_Y + dblKiten_X;
+            dblTarget_Y = Math.Sin(dblKakudo * Math.PI / 180.0) * dblWk_X + Math.Cos(dblKakudo * Math.PI / 180.0) * dblWk_Y + dblKiten_Y;
 
             return;
         }
