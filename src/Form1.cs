@@ -19,7 +19,6 @@ namespace kaikou_tenkai
 			strErrorStr = new string[6];
 			blnKoshi_Success = false;
 			blnMadoH_Success = false;
-			blnCheckState = false;
 			jwc_Array = new jwc_tenp_read();
 			InitializeComponent();
 
@@ -44,7 +43,6 @@ namespace kaikou_tenkai
 		private double dblDrawKiten_Y;
 		private bool blnKoshi_Success;
 		private bool blnMadoH_Success;
-		private bool blnCheckState;
 		private double dblLineX1;
 		private double dblLineY1;
 		private double dblLineX2;
@@ -398,7 +396,7 @@ namespace kaikou_tenkai
 
 			// ファイルに書き込んでいく
 			intFreeFile = FileSystem.FreeFile();
-			if (blnCheckState)
+			if (blnDebug_State)
 			{
 				strFoldName = "C:\\Users\\drafter\\Desktop\\";
 			}
@@ -865,10 +863,10 @@ namespace kaikou_tenkai
 		/// </remarks>
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
-			blnCheckState = true;
-			blnCheckState = false;
+			blnDebug_State = true;
+			blnDebug_State = false;
 
-			if (blnCheckState)
+			if (blnDebug_State)
 			{
 				strFoldName = @"c:\jww\test\kaikoutenkai\";
 			}
